@@ -44,9 +44,7 @@ public class InAppPurchased : MonoBehaviour
 		case 4:
 			break;
 		case 5:
-			// Uses entry 2 of purchaseIDController, not inappNumber, so it buys the same product
-			// as index 2.
-			inAppScript.BuyProductID(MyIAPManager.purchaseIDController[2].purchaseID, 0);
+			inAppScript.BuyProductID (MyIAPManager.purchaseIDController [inappNumber].purchaseID, 0);
 			break;
 		}
 
